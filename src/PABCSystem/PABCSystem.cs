@@ -1,0 +1,200 @@
+namespace PABCSystem
+{
+	/// <summary>
+	/// Enumerates every char from l to h inclusive through PABCSystem.Range. Equality and hashing
+	/// use both bounds.
+	/// </summary>
+	public class CharRange: System.Collections.Generic.IEnumerable<char>
+	{
+		internal char l;
+		internal char h;
+		public void Init() {}
+		public char Low
+		{
+			get 
+			{
+				return l;
+			}
+			
+		}
+		public char High
+		{
+			get 
+			{
+				return h;
+			}
+			
+		}
+		/// <summary>
+		/// LowBound, RangeStart and FirstChar all read and write l, so setting any of them also
+		/// changes Low.
+		/// </summary>
+		protected internal char LowBound
+		{
+			get 
+			{
+				return l;
+			}
+			set 
+			{
+l = value;
+			}
+		}
+		protected internal char RangeStart
+		{
+			get 
+			{
+				return l;
+			}
+			set 
+			{
+l = value;
+			}
+		}
+		protected internal char FirstChar
+		{
+			get 
+			{
+				return l;
+			}
+			set 
+			{
+l = value;
+			}
+		}
+		public CharRange(char l, char h)
+		{
+			Init();
+			this.l = l;
+			this.h = h;
+		}
+		protected internal CharRange()
+		{
+			Init();
+		}
+		public System.Collections.Generic.IEnumerator<char> GetEnumerator()
+		{
+			return PABCSystem.Range(l, h).GetEnumerator();
+		}
+		System.Collections.IEnumerator System.Collections.IEnumerable.GetEnumerator()
+		{
+			System.Collections.IEnumerator Result = GetEnumerator();
+			return Result;
+		}
+		public override string ToString()
+		{
+			string Result = "";
+			// For example, the range 'a' to 'z' prints as "a..z".
+			Result = string.Format("{0}..{1}", l, h);
+			return Result;
+		}
+		/// <summary>
+		/// The argument is cast directly, so an object that is not a CharRange throws instead of
+		/// returning false.
+		/// </summary>
+		public override bool Equals(object o)
+		{
+			CharRange other = (CharRange)o;
+			return l==other.l && h==other.h;
+		}
+		public override int GetHashCode()
+		{
+			// XOR keeps equal ranges on equal hashes, but swapped bounds such as 'a'..'z' and
+			// 'z'..'a' also collide.
+			return l.GetHashCode() ^ h.GetHashCode();
+		}
+	}
+}
+namespace PABCSystem
+{
+	/// <summary>
+	/// Holds two double bounds and cannot be enumerated, unlike CharRange.
+	/// </summary>
+	public class RealRange
+	{
+		internal double l;
+		internal double h;
+		public void Init() {}
+		public double Low
+		{
+			get 
+			{
+				return l;
+			}
+			
+		}
+		public double High
+		{
+			get 
+			{
+				return h;
+			}
+			
+		}
+		public RealRange(double l, double h)
+		{
+			Init();
+			this.l = l;
+			this.h = h;
+		}
+		protected internal RealRange()
+		{
+			Init();
+		}
+		public override string ToString()
+		{
+			string Result = "";
+			Result = string.Format("{0}..{1}", l, h);
+			return Result;
+		}
+		public override bool Equals(object o)
+		{
+			RealRange other = (RealRange)o;
+			// Bounds are compared with exact ==, so values that differ only by rounding are
+			// unequal.
+			return l==other.l && h==other.h;
+		}
+		public override int GetHashCode()
+		{
+			return l.GetHashCode() ^ h.GetHashCode();
+		}
+	}
+}
+namespace PABCSystem
+{
+	public class SystemIndex
+	{
+		internal int val;
+		internal bool inverted;
+		public void Init() {}
+		public int IndexValue
+		{
+			get 
+			{
+				return val;
+			}
+			set 
+			{
+val = value;
+			}
+		}
+		public bool IsInverted
+		{
+			get 
+			{
+				return inverted;
+			}
+			
+		}
+		public SystemIndex(int val, bool inverted)
+		{
+			Init();
+			this.val = val;
+			this.inverted = inverted;
+		}
+		protected internal SystemIndex()
+		{
+			Init();
+		}
+	}
+}
