@@ -198,3 +198,50 @@ val = value;
 		}
 	}
 }
+
+namespace PABCSystem
+{
+	public static class PABCSystem
+	{
+		/// <summary>
+		/// Writes the items separated by single spaces, then ends the line.
+		/// </summary>
+		public static void Println(object[] args)
+		{
+			System.Console.WriteLine(string.Join(" ", args));
+		}
+		public static void Writeln(object o)
+		{
+			System.Console.WriteLine(o);
+		}
+		/// <summary>
+		/// Every char from l to h inclusive, in order; nothing when l is above h.
+		/// </summary>
+		public static System.Collections.Generic.IEnumerable<char> Range(char l, char h)
+		{
+			for(int c = l; c <= h; c++)
+				yield return (char)c;
+		}
+	}
+}
+namespace PABCSystem
+{
+	/// <summary>
+	/// Reads standard input (System.Console.In).
+	/// </summary>
+	public class IOStandardSystem
+	{
+		public virtual int peek()
+		{
+			return System.Console.In.Peek();
+		}
+		public virtual char read_symbol()
+		{
+			return (char)System.Console.In.Read();
+		}
+		public virtual string ReadLine()
+		{
+			return System.Console.In.ReadLine();
+		}
+	}
+}
