@@ -52,7 +52,7 @@ namespace StateMachineEggsUnit
 			catch(System.Exception )
 			{
 				state = -2;
-				PABCSystem.PABCSystem.Writeln((object)"MoveNextEggsException");
+				PABCSystem.PABCSystem.Writeln("MoveNextEggsException");
 				return  ;
 			}
 			state = -2;

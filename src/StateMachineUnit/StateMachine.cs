@@ -51,7 +51,7 @@ namespace StateMachineUnit
 			{
 				// State -2 marks the machine finished on both the normal and the exception path.
 				state = -2;
-				PABCSystem.PABCSystem.Writeln((object)"MoveNextException");
+				PABCSystem.PABCSystem.Writeln("MoveNextException");
 				return  ;
 			}
 			state = -2;
