@@ -78,15 +78,12 @@ l = value;
 		}
 		System.Collections.IEnumerator System.Collections.IEnumerable.GetEnumerator()
 		{
-			System.Collections.IEnumerator Result = GetEnumerator();
-			return Result;
+			return GetEnumerator();
 		}
 		public override string ToString()
 		{
-			string Result = "";
 			// For example, the range 'a' to 'z' prints as "a..z".
-			Result = string.Format("{0}..{1}", l, h);
-			return Result;
+			return string.Format("{0}..{1}", l, h);
 		}
 		/// <summary>
 		/// The argument is cast directly, so an object that is not a CharRange throws instead of
@@ -143,9 +140,7 @@ namespace PABCSystem
 		}
 		public override string ToString()
 		{
-			string Result = "";
-			Result = string.Format("{0}..{1}", l, h);
-			return Result;
+			return string.Format("{0}..{1}", l, h);
 		}
 		public override bool Equals(object o)
 		{

@@ -15,8 +15,7 @@ namespace __RedirectIOMode
 			// Peek sends the request if needed but never clears the flag, so the read that follows
 			// does not send it again.
 			if(!__RedirectIOMode_implementation______.__RedirectIOMode_implementation______.ReadlnSignalSended) __RedirectIOMode_implementation______.__RedirectIOMode_implementation______.SendReadlnRequest();
-			int Result = base.peek();
-			return Result;
+			return base.peek();
 		}
 		public override char read_symbol()
 		{
@@ -29,15 +28,13 @@ namespace __RedirectIOMode
 		}
 		public override string ReadLine()
 		{
-			string Result = "";
 			if(!__RedirectIOMode_implementation______.__RedirectIOMode_implementation______.ReadlnSignalSended) __RedirectIOMode_implementation______.__RedirectIOMode_implementation______.SendReadlnRequest();
 			var line = base.ReadLine();
 			// ReadLine consumes the whole line, so it resets the flag and records '\n' as if the
 			// newline had been read.
 			__RedirectIOMode_implementation______.__RedirectIOMode_implementation______.ReadlnSignalSended = false;
 			__RedirectIOMode_implementation______.__RedirectIOMode_implementation______.LastReadSymbol = '\n';
-			Result = line;
-			return Result;
+			return line;
 		}
 	}
 }
