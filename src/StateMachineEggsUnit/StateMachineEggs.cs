@@ -24,7 +24,7 @@ namespace StateMachineEggsUnit
 				PABCSystem.PABCSystem.Println(new System.Object[] { "ELSE"});
 				awaiter = u1;
 				// State becomes -1 before joining, so the resume branch runs once per suspension.
-				currentState = state = -1;
+				state = -1;
 				break;
 				default:
 				PABCSystem.PABCSystem.Println(new System.Object[] { "Warming the egg pan..."});
@@ -38,7 +38,6 @@ namespace StateMachineEggsUnit
 					PABCSystem.PABCSystem.Println(new System.Object[] { "Not Completed Eggs"});
 					// Keeps the awaiter in u1 and sets state 0 so the next MoveNext joins the same
 					// thread.
-					currentState = 0;
 					state = 0;
 					u1 = awaiter;
 					return  ;

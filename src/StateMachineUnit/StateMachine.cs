@@ -22,7 +22,7 @@ namespace StateMachineUnit
 				case 0:
 				PABCSystem.PABCSystem.Println(new System.Object[] { "ELSE"});
 				awaiter = u1;
-				currentState = state = -1;
+				state = -1;
 				break;
 				default:
 				// Called first, so any output from EggsMethod comes before "Coffee is ready".
@@ -32,7 +32,6 @@ namespace StateMachineUnit
 				if(!awaiter.IsCompleted())
 				{
 					PABCSystem.PABCSystem.Println(new System.Object[] { "Not Completed Main"});
-					currentState = 0;
 					state = 0;
 					u1 = awaiter;
 					// Advances the eggs machine before returning. Runner.stegg must already be
